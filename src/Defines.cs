@@ -1,0 +1,7 @@
+internal struct Defines
+{
+    /// <summary>
+    /// Verbatim string constant naming this module.
+    /// </summary>
+    public const string ModuleName = @"DMMS";
+}
