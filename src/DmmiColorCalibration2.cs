@@ -1,5 +1,6 @@
 namespace Ixvera.dvcprx.DmmiGenericServer
 {
+    using System;
     using System.Collections.Generic;
     using Ixvera.IFace.Dmmi;
 
