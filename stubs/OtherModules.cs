@@ -46,7 +46,8 @@ namespace Ixvera.IFace.Dmmi
     }
 
     /// <summary>
-    /// The connector to another module: each connector class has its module's one server.
+    /// The connector to another module. TConnector is the connector class itself, so that each
+    /// connector has its own module's one server, even where two share a server interface.
     /// </summary>
     public abstract class OtherModuleConnector<TConnector, TServer>
         where TServer : class
