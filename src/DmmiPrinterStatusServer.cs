@@ -27,7 +27,10 @@ namespace Ixvera.dvcprx.DmmiGenericServer
         /// </summary>
         public void Subscribe(IPrinterStatusClient client)
         {
-            this.clients.Add(client);
+            lock (this.clients)
+            {
+                this.clients.Add(client);
+            }
         }
 
         /// <summary>
@@ -37,9 +40,14 @@ namespace Ixvera.dvcprx.DmmiGenericServer
         public void Start()
         {
             PrintEngineStateInfo printEngineState = new PrintEngineStateInfo { State = PrintEngineState.PrintEngineStateOnline, WarmUpTime = null };
-            // Enumerating the list while a callback subscribes another client would throw, since
-            // List does not allow changes during foreach.
-            foreach(var client in this.clients)
+            // Clients may subscribe from their own threads, or from a callback, while this runs, so
+            // the notice goes to a copy taken under the lock.
+            IPrinterStatusClient[] subscribers;
+            lock (this.clients)
+            {
+                subscribers = this.clients.ToArray();
+            }
+            foreach(var client in subscribers)
             {
                 client.PrinterStateChanged(printEngineState);
             }
