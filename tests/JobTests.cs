@@ -8,7 +8,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
     using Xunit;
 
     /// <summary>
-    /// One test a job of shared/jobs.md, each running its own module through the stand-in host.
+    /// Each test runs its own module through the stand-in host.
     /// DmmiConnector is static, so the tests stay in this one class and never run in parallel.
     /// </summary>
     public class JobTests
@@ -26,7 +26,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
         }
 
         [Fact]
-        public void J1_StartUpConfirmsEachStepAndRegistersTheServer()
+        public void StartUpConfirmsEachStepAndRegistersTheServer()
         {
             var module = new Module();
             Assert.True(Run(module, ModuleStep.Init));
@@ -38,7 +38,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
         }
 
         [Fact]
-        public void J2_DisconnectUnregistersTheServer()
+        public void DisconnectUnregistersTheServer()
         {
             var module = new Module();
             Assert.NotNull(InitAndRegister(module));
@@ -47,7 +47,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
         }
 
         [Fact]
-        public void J3_StartWithoutRegisterIsNotConfirmed()
+        public void StartWithoutRegisterIsNotConfirmed()
         {
             var module = new Module();
             Assert.True(Run(module, ModuleStep.Init));
@@ -55,7 +55,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
         }
 
         [Fact]
-        public void J4_EveryClientGetsTheOneSharedSession()
+        public void EveryClientGetsTheOneSharedSession()
         {
             var module = new Module();
             IDmmi dmmi = InitAndRegister(module);
@@ -66,7 +66,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
         }
 
         [Fact]
-        public void J5_HandsOnTheOtherModulesServers()
+        public void HandsOnTheOtherModulesServers()
         {
             var module = new Module();
             IDmmi dmmi = InitAndRegister(module);
@@ -83,7 +83,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
         }
 
         [Fact]
-        public void J6_PrinterStatusReportsOnlineOnceOnStart()
+        public void PrinterStatusReportsOnlineOnceOnStart()
         {
             var module = new Module();
             IServerSession session = InitAndRegister(module).RegisterClient("c");
@@ -105,7 +105,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
         }
 
         [Fact]
-        public void J7_SessionHandsOnItsServers()
+        public void SessionHandsOnItsServers()
         {
             var module = new Module();
             IServerSession session = InitAndRegister(module).RegisterClient("c");
@@ -124,7 +124,7 @@ namespace Ixvera.dvcprx.DmmiGenericServer.Tests
         }
 
         [Fact]
-        public void J8_ColourCalibrationIsOneObjectNeverPerformed()
+        public void ColourCalibrationIsOneObjectNeverPerformed()
         {
             var module = new Module();
             IColorCalibration calibration = InitAndRegister(module).RegisterClient("c").GetColorCalibration();
